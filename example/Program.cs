@@ -17,15 +17,12 @@ var lines = new List<Model_JXC_XiaoShouDan_ProductList>
     new Model_JXC_XiaoShouDan_ProductList { Xuhao = 1, XiaoShoudanId = dan.Id, ChanpinMC = "螺丝", Shuliang = 10, Price = 1.5m },
     new Model_JXC_XiaoShouDan_ProductList { Xuhao = 2, XiaoShoudanId = dan.Id, ChanpinMC = "螺母", Shuliang = 20, Price = 0.8m },
 };
+Console.WriteLine($"销售单 {dan.BianHao} {dan.XiaoShouDate:yyyy-MM-dd} 客户 {dan.KehuXM} 仓库 {cangkuList.Find(c => c.Id == dan.CangkuId)}");
 foreach (var line in lines)
 {
     line.Jine = line.Shuliang * line.Price;
     dan.ShangpinShuliang += line.Shuliang;
     dan.Zongjine += line.Jine;
-}
-Console.WriteLine($"销售单 {dan.BianHao} {dan.XiaoShouDate:yyyy-MM-dd} 客户 {dan.KehuXM} 仓库 {cangkuList.Find(c => c.Id == dan.CangkuId)}");
-foreach (var line in lines)
-{
     Console.WriteLine($"  {line.Xuhao}. {line.ChanpinMC} x {line.Shuliang} @ {line.Price} = {line.Jine}");
 }
 Console.WriteLine($"  合计 {dan.ShangpinShuliang} 件, {dan.Zongjine}");
